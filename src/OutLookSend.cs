@@ -100,12 +100,14 @@ namespace OfficeAppLib
 
         }
         /// <summary>
-        /// Only sets the flag and reports true; it neither raises Closed nor releases the client.
+        /// Sets the flag, raises Closed and reports true; it does not release the client.
         /// </summary>
         public bool Close()
         {
 
             IsClosed = true;
+            if (Closed != null)
+                Closed(this, EventArgs.Empty);
             return IsClosed;
         }
     }
