@@ -1,0 +1,4 @@
+// Namespace named by OutLookSend.cs's using; it holds nothing.
+namespace MultiLanguage
+{
+}
