@@ -19,7 +19,7 @@ namespace OfficeAppLib
         /// <summary>
         /// メールBOX
         /// </summary>
-        private Outlook.NameSpaceClass Mynameplace;
+        private Outlook.NameSpaceClass Mynamespace;
         /// <summary>
         /// イメール
         /// </summary>
@@ -53,7 +53,7 @@ namespace OfficeAppLib
             Myoutlook = new Outlook.ApplicationClass();
             // GetNamespace only accepts "MAPI"; the returned session is cast to the class type,
             // and a null result is stored without a check.
-            Mynameplace = Myoutlook.GetNamespace("MAPI") as Outlook.NameSpaceClass;
+            Mynamespace = Myoutlook.GetNamespace("MAPI") as Outlook.NameSpaceClass;
 
         }
 
@@ -92,7 +92,7 @@ namespace OfficeAppLib
         public void disposed()
         {
             Marshal.ReleaseComObject(Myoutlook);
-            Marshal.ReleaseComObject(Mynameplace);
+            Marshal.ReleaseComObject(Mynamespace);
         }
 
         public void show()
