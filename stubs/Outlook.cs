@@ -10,8 +10,6 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class ApplicationClass
     {
-        public ApplicationClass() { }
-
         public NameSpace GetNamespace(string Type)
         {
             if (Type != "MAPI")
